@@ -25,7 +25,7 @@ namespace CustomCommand.Controllers {
             return Enumerable.Range(1, 100).Select(i => new Client
             {
                 Id = i,
-                Disabled = i % 2 == 0 ? true : false,
+                Disabled = i % 2 == 0,
                 Description = "Description" + i
             });
         }
