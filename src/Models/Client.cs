@@ -1,5 +1,3 @@
-using System.Web;
-
 namespace CustomCommand.Models {
     /// <summary>
     /// GetClients sets only Id, Description and Disabled; the other strings stay null.
